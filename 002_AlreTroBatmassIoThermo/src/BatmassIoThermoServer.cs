@@ -128,8 +128,8 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             var svcMsImpl = new SourceFactoryImplThermo.SvcMsFramesIndexedImplThermo(factory);
-            // The returned task is neither awaited nor checked, so Close below may run while
-            // frames are still being produced and errors from this call are not reported.
+            // The returned task is neither awaited nor checked: GetFramesByIndex is done when it
+            // returns and writes the response, errors included, to stdout itself.
             svcMsImpl.GetFramesByIndex(recReq);
             Task<CloseResponse> close = factory.Close();
             if (close.Result.Error != null) {
