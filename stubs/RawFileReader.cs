@@ -75,7 +75,7 @@ namespace ThermoFisher.CommonCore.Data.FilterEnums {
     public enum MSOrderType { Ms = 1, Ms2, Ms3 }
     public enum PolarityType { Negative, Positive }
     public enum ScanDataType { Centroid, Profile }
-    public enum TriState { On, Off }
+    public enum TriState { Off, On }
     public enum ActivationType {
         CollisionInducedDissociation, ElectronCaptureDissociation, ElectronTransferDissociation,
         HigherEnergyCollisionalDissociation
