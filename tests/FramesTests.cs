@@ -5,9 +5,9 @@ using Google.Protobuf;
 using Xunit;
 
 public class FramesTests {
-    static GetFramesResponse ParseRange(string range) {
+    static GetFramesResponse ParseRange(string range, int expected = 0) {
         var (code, output, _) = ServerTests.Run(new[] {"stdinout", "parseRange2", ServerTests.Sample}.Concat(range.Split(' ')).ToArray());
-        Assert.Equal(0, code);
+        Assert.Equal(expected, code);
         return GetFramesResponse.Parser.ParseFrom(output);
     }
 
@@ -48,7 +48,7 @@ public class FramesTests {
 
     [Fact]
     public void BadRangesAreReported() {
-        Assert.True(ParseRange("2 1 True True True True True True True True").Error.IsError);
+        Assert.True(ParseRange("2 1 True True True True True True True True", 1).Error.IsError);
         var (code, _, err) = ServerTests.Run("stdinout", "parseRange2", ServerTests.Sample, "0", "2");
         Assert.Equal(1, code);
         Assert.Contains("not enough arguments", err);

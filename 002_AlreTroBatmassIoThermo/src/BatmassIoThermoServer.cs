@@ -128,9 +128,12 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             var svcMsImpl = new SourceFactoryImplThermo.SvcMsFramesIndexedImplThermo(factory);
-            // The returned task is neither awaited nor checked: GetFramesByIndex is done when it
-            // returns and writes the response, errors included, to stdout itself.
-            svcMsImpl.GetFramesByIndex(recReq);
+            // GetFramesByIndex writes the response, errors included, to stdout itself.
+            Task<GetFramesResponse> frames = svcMsImpl.GetFramesByIndex(recReq);
+            if (frames.Result.Error != null) {
+                Console.Error.WriteLine(frames.Result.Error.Message);
+                return 1;
+            }
             Task<CloseResponse> close = factory.Close();
             if (close.Result.Error != null) {
                 Console.Error.WriteLine(close.Result.Error.Message);
