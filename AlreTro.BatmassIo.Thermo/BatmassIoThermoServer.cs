@@ -26,7 +26,7 @@ namespace AlreTro.BatmassIo.Thermo {
 
         private static void Usage() {
             var sb = new StringBuilder();
-            sb.Append($"{GetVersion()}").AppendLine()
+            sb.Append(GetVersion()).AppendLine()
                 .AppendLine();
             
             sb.Append("Usage:").AppendLine();
@@ -50,11 +50,9 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             var factory = new SourceFactoryImplThermo(new object());
-            var openReq = new OpenRequest {Location = args[2]};
-            Task<OpenResponse> open = factory.Open(openReq);
+            Task<OpenResponse> open = factory.Open(new OpenRequest {Location = args[2]});
             // Only the first data source in the file is ever selected.
-            var selectReq = new SelectSourceRequest {SourceIdx = 0};
-            Task<SelectSourceResponse> src = factory.SelectDataSource(selectReq);
+            Task<SelectSourceResponse> src = factory.SelectDataSource(new SelectSourceRequest {SourceIdx = 0});
             if (open.Result.Error != null) {
                 Console.Error.WriteLine(open.Result.Error.Message);
                 return 1;
@@ -93,11 +91,10 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             var factory = new SourceFactoryImplThermo(new object());
-            var openReq = new OpenRequest {Location = args[2]};
             // Arguments 3 to 12 are required; Convert.ToBoolean accepts only "True" or "False" in
             // any case and throws on anything else, as Convert.ToInt32 does on non-numeric
             // indexes. Argument 13 is optional and recentroiding is off when it is absent.
-            var recReq = new GetFramesByIndexRequest {
+            var framesReq = new GetFramesByIndexRequest {
                 FrameIndexLo = Convert.ToInt32(args[3]),
                 FrameIndexHi = Convert.ToInt32(args[4]),
                 IncludeData = Convert.ToBoolean(args[5]),
@@ -112,11 +109,10 @@ namespace AlreTro.BatmassIo.Thermo {
                 IncludeMetaStandard = true,
                 IncludeMetaExtras = true
             };
-            var selectReq = new SelectSourceRequest {SourceIdx = 0};
             // Open and SelectDataSource are both started before either result is read; the open
             // error is checked first, so a failed open is reported even if selecting also failed.
-            Task<OpenResponse> open = factory.Open(openReq);
-            Task<SelectSourceResponse> src = factory.SelectDataSource(selectReq);
+            Task<OpenResponse> open = factory.Open(new OpenRequest {Location = args[2]});
+            Task<SelectSourceResponse> src = factory.SelectDataSource(new SelectSourceRequest {SourceIdx = 0});
             if (open.Result.Error != null) {
                 Console.Error.WriteLine(open.Result.Error.Message);
                 return 1;
@@ -129,7 +125,7 @@ namespace AlreTro.BatmassIo.Thermo {
 
             var svcMsImpl = new SourceFactoryImplThermo.SvcMsFramesIndexedImplThermo(factory);
             // GetFramesByIndex writes the response, errors included, to stdout itself.
-            Task<GetFramesResponse> frames = svcMsImpl.GetFramesByIndex(recReq);
+            Task<GetFramesResponse> frames = svcMsImpl.GetFramesByIndex(framesReq);
             if (frames.Result.Error != null) {
                 Console.Error.WriteLine(frames.Result.Error.Message);
                 return 1;
@@ -150,10 +146,8 @@ namespace AlreTro.BatmassIo.Thermo {
             }
 
             var factory = new SourceFactoryImplThermo(new object());
-            var openReq = new OpenRequest {Location = args[2]};
-            Task<OpenResponse> open = factory.Open(openReq);
-            var selectReq = new SelectSourceRequest {SourceIdx = 0};
-            Task<SelectSourceResponse> src = factory.SelectDataSource(selectReq);
+            Task<OpenResponse> open = factory.Open(new OpenRequest {Location = args[2]});
+            Task<SelectSourceResponse> src = factory.SelectDataSource(new SelectSourceRequest {SourceIdx = 0});
             if (open.Result.Error != null) {
                 Console.Error.WriteLine(open.Result.Error.Message);
                 return 1;
